@@ -230,7 +230,7 @@ internal partial class Module1 {
     public static extern unsafe int QueryPerformanceFrequency(_LARGE_INTEGER* p0);
 
     [System.STAThread]
-    internal static int main(string[] args) {
+    internal static int Main(string[] args) {
         System.Windows.Forms.Application.EnableVisualStyles();
         System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
         System.Windows.Forms.Application.Run(new SelroTo.Form1());
