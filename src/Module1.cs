@@ -240,7 +240,7 @@ internal partial class Module1 {
     internal static int cclink_export(string args, byte unit_num, string unitname) {
         // The unit number is always two digits. Example: 7 becomes "07".
         string unit = unit_num.ToString("D2");
-        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Open)) {
+        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Create)) {
             return cclink_export_ncl1(fs, unit, unitname);
         }
     }
@@ -1150,9 +1150,9 @@ internal partial class Module1 {
         // export starts.
         tb_num = 0;
         string unit = "Unit" + unit_num.ToString("D2");
-        // FileMode.Open requires the file to exist already and writes from its start without
-        // truncating it, so a shorter export leaves the old tail of the file behind.
-        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Open)) {
+        // FileMode.Create makes the file if it is new and truncates an existing one, so nothing
+        // of an older, longer export is left behind.
+        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Create)) {
             return xml_export_pd1_nmt1(fs, unit, unitname);
         }
     }
