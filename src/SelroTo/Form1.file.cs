@@ -64,8 +64,8 @@ namespace SelroTo {
                 NumericUpDown num = new NumericUpDown { Location = new System.Drawing.Point(100, 10), Maximum = 255, Value = 1 };
                 TextBox name = new TextBox { Location = new System.Drawing.Point(100, 40), Width = 160 };
                 Button ok = new Button { Text = "OK", Location = new System.Drawing.Point(100, 72), DialogResult = DialogResult.OK };
-                Button cancel = new Button { Text = "キャンセル", Location = new System.Drawing.Point(185, 72), DialogResult = DialogResult.Cancel };
-                f.Controls.AddRange(new Control[] { new Label { Text = "ユニット番号", Location = new System.Drawing.Point(10, 12) }, num, new Label { Text = "ユニット名", Location = new System.Drawing.Point(10, 42) }, name, ok, cancel });
+                Button cancel = new Button { Text = "キャンセル", Location = new System.Drawing.Point(185, 72), AutoSize = true, DialogResult = DialogResult.Cancel };
+                f.Controls.AddRange(new Control[] { new Label { Text = "ユニット番号", Location = new System.Drawing.Point(10, 12), AutoSize = true }, num, new Label { Text = "ユニット名", Location = new System.Drawing.Point(10, 42), AutoSize = true }, name, ok, cancel });
                 f.Text = "エクスポート";
                 f.ClientSize = new System.Drawing.Size(275, 105);
                 f.FormBorderStyle = FormBorderStyle.FixedDialog;
