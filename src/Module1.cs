@@ -384,8 +384,8 @@ internal partial class Module1 {
     }
 
     internal static int ioconfig_check(int nw_type, int slot) {
-        // The result is the sum of the power check and the network check for the same slot, so 0
-        // means both returned 0 and a caller cannot tell which check raised a nonzero total.
+        // The result is the sum of the power check (1 on failure) and the network check (2 on
+        // failure) for the same slot: 0 both fit, 1 power, 2 network, 3 both failed.
         int result = pw_ioconfig_check(nw_type, slot);
         result = result + nw_ioconfig_check(nw_type, slot);
         return result;
