@@ -7,7 +7,7 @@ namespace SelroTo {
         int updating;
 
         public Form1() {
-            // The bound combo boxes select their first rows when the window is created: not a user's choice.
+            // Nonzero until Form1_Load has shown the configuration: the bound combo boxes select their first rows when the window is created.
             updating++;
             InitializeComponent();
         }
