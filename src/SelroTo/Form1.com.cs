@@ -45,7 +45,6 @@ namespace SelroTo {
                 updating--;
             }
             conf_show();
-            textBox_nw_ver.Text = Module1.dev_ver.major + "." + Module1.dev_ver.minor.ToString("D2");
         }
 
         private void button_write_Click(object sender, EventArgs e) {

@@ -78,7 +78,9 @@ namespace SelroTo {
             nw_info_tag nw = Module1.nw_info(Module1.all_conf_data.nw_module);
             textBox_nw.Text = nw.model;
             textBox_spec_nw.Text = nw.spec;
-            textBox_nw_ver.Text = comboBox_nw_ver.Text;
+            // The F/W version that the unit reported at Read, else the one chosen on the Network tab.
+            dev_ver_tag v = Module1.dev_ver;
+            textBox_nw_ver.Text = v.major != 0 || v.minor != 0 ? v.major + "." + v.minor.ToString("D2") : comboBox_nw_ver.Text;
             panel_NMT1.Visible = nw.id == Module1.NW_NMT1;
             panel_NCL1.Visible = nw.id == Module1.NW_NCL1;
             groupBox_nmt1_kpa.Visible = groupBox_nmt1_kpa.Enabled = Module1.nw_info(Module1.NW_NMT1).kpa == 1;

@@ -10,6 +10,7 @@ namespace SelroTo.Tests {
     internal static class Ui {
         internal static Form1 Open() {
             Module1.conf_default();
+            Module1.dev_ver = new dev_ver_tag();
             Form1 form = new Form1();
             form.Show();
             Application.DoEvents();
