@@ -21,6 +21,9 @@ namespace SelroTo {
         internal void conf_show() {
             updating++;
             try {
+                // The configuration's F/W version selects the catalog set, and so the module list.
+                Module1.conf_set = Module1.all_conf_data.nw_ver;
+                NewDataSet.fill();
                 pw_show();
                 nw_show();
                 slot_show();
@@ -164,13 +167,6 @@ namespace SelroTo {
                 return;
             }
             Module1.all_conf_data.nw_ver = Convert.ToUInt16(comboBox_nw_ver.SelectedValue);
-            Module1.conf_set = Module1.all_conf_data.nw_ver;
-            updating++;
-            try {
-                NewDataSet.fill();
-            } finally {
-                updating--;
-            }
             conf_show();
         }
 

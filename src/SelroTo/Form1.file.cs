@@ -23,13 +23,7 @@ namespace SelroTo {
                     return;
                 }
             }
-            updating++;
-            try {
-                NewDataSet.fill();
-                conf_show();
-            } finally {
-                updating--;
-            }
+            conf_show();
         }
 
         private void button_save_Click(object sender, EventArgs e) {
