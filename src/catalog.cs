@@ -154,13 +154,7 @@ internal partial class Module1 {
 
     /// <summary>The power module with this ID in the selected set; an empty entry (id 0) if none.</summary>
     internal static pw_info_tag pw_info(int id) {
-        pw_info_tag[] list = pw_info_list();
-        for (int i = 0; i < list.Length; i++) {
-            if (id != 0 && list[i].id == id) {
-                return list[i];
-            }
-        }
-        return new pw_info_tag();
+        return Array.Find(pw_info_list(), m => id != 0 && m.id == id);
     }
 
     internal static pw_conf_tag pw_conf_default(int id) {
@@ -169,13 +163,7 @@ internal partial class Module1 {
     }
 
     internal static nw_info_tag nw_info(int id) {
-        nw_info_tag[] list = nw_info_list();
-        for (int i = 0; i < list.Length; i++) {
-            if (id != 0 && list[i].id == id) {
-                return list[i];
-            }
-        }
-        return new nw_info_tag();
+        return Array.Find(nw_info_list(), m => id != 0 && m.id == id);
     }
 
     /// <summary>The default settings of network module id.</summary>
@@ -186,13 +174,7 @@ internal partial class Module1 {
 
     /// <summary>I/O module id in the selected set; an empty entry (id 0, no channels, no current) if none.</summary>
     internal static io_info_tag io_info(int id) {
-        io_info_tag[] list = io_info_list();
-        for (int i = 0; i < list.Length; i++) {
-            if (id != 0 && list[i].id == id) {
-                return list[i];
-            }
-        }
-        return new io_info_tag();
+        return Array.Find(io_info_list(), m => id != 0 && m.id == id);
     }
 
     internal static io_str_tag io_str(int id) {
