@@ -13,6 +13,8 @@ namespace SelroTo {
         }
 
         private void Form1_Load(object sender, EventArgs e) {
+            // The port list is filled once here too: Mono sizes the drop-down before its DropDown event.
+            comboBox1_DropDown(this, EventArgs.Empty);
             conf_show();
             updating--;
         }
