@@ -42,10 +42,6 @@ namespace SelroTo {
 
         private void button_xml_exp_Click(object sender, EventArgs e) {
             int nw = Module1.all_conf_data.nw_module;
-            if (nw != Module1.NW_NMT1 && nw != Module1.NW_NCL1) {
-                MessageBox.Show(this, "ネットワークモジュールが NMT1 / NCL1 ではありません。", "エクスポート", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
             string path;
             using (SaveFileDialog dlg = new SaveFileDialog()) {
                 dlg.Filter = nw == Module1.NW_NMT1 ? "XML (*.xml)|*.xml" : "CSV (*.csv)|*.csv";
