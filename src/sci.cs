@@ -112,6 +112,15 @@ internal partial class Module1 {
         return got;
     }
 
+    /// <summary>The sum of frame b that carries len data bytes: the low byte of the sum of its command, length and data bytes.</summary>
+    static unsafe byte sci_sum(byte* b, int len) {
+        byte sum = 0;
+        for (int i = 1; i < len + 4; i++) {
+            sum += b[i];
+        }
+        return sum;
+    }
+
     /// <summary>Frames command cmd with len bytes of data in cmd_buf and sends it.</summary>
     internal static unsafe int cmd_send(byte cmd, byte* data, int len) {
         fixed (byte* b = cmd_buf.buf) {
@@ -122,11 +131,7 @@ internal partial class Module1 {
             for (int i = 0; i < len; i++) {
                 b[4 + i] = data[i];
             }
-            byte sum = 0;
-            for (int i = 1; i < len + 4; i++) {
-                sum += b[i];
-            }
-            b[len + 4] = sum;
+            b[len + 4] = sci_sum(b, len);
             b[len + 5] = ETX;
             cmd_buf.len = (ushort)(len + 6);
             uint done = 0;
@@ -150,11 +155,7 @@ internal partial class Module1 {
             if (rx_buf.len < len + 6) {
                 return CMD_ERR_TMO;
             }
-            byte sum = 0;
-            for (int i = 1; i < len + 4; i++) {
-                sum += b[i];
-            }
-            if (b[len + 4] != sum || b[len + 5] != ETX || b[1] != ACK) {
+            if (b[len + 4] != sci_sum(b, len) || b[len + 5] != ETX || b[1] != ACK) {
                 return CMD_ERR_ANS;
             }
             cmd_data.cmd = b[1];

@@ -52,11 +52,21 @@ static int readn(int fd, unsigned char *p, int n)
     return 0;
 }
 
+/* the sum of frame f that carries len data bytes: command, length and data bytes, low byte */
+static unsigned char frame_sum(const unsigned char *f, int len)
+{
+    unsigned char sum = 0;
+    int i;
+
+    for (i = 1; i < len + 4; i++)
+        sum += f[i];
+    return sum;
+}
+
 static void answer(int fd, unsigned char cmd, const unsigned char *data, int len)
 {
     static unsigned char f[DATA_MAX + 6];
-    unsigned char sum = 0;
-    int i;
+    unsigned char sum;
 
     f[0] = STX;
     f[1] = cmd;
@@ -64,8 +74,7 @@ static void answer(int fd, unsigned char cmd, const unsigned char *data, int len
     f[3] = (unsigned char)(len >> 8);
     if (len)
         memcpy(f + 4, data, len);
-    for (i = 1; i < len + 4; i++)
-        sum += f[i];
+    sum = frame_sum(f, len);
     f[len + 4] = mode == 'b' ? (unsigned char)~sum : sum;
     f[len + 5] = ETX;
     if (mode != 'n')
@@ -127,8 +136,7 @@ int main(int argc, char **argv)
     fflush(stdout);
 
     for (;;) {
-        unsigned char sum = 0;
-        int len, i;
+        int len;
 
         if (readn(m, f, 1))
             break;
@@ -137,9 +145,7 @@ int main(int argc, char **argv)
         len = f[2] | f[3] << 8;
         if (len > DATA_MAX || readn(m, f + 4, len + 2))
             continue;
-        for (i = 1; i < len + 4; i++)
-            sum += f[i];
-        if (f[len + 4] != sum || f[len + 5] != ETX)
+        if (f[len + 4] != frame_sum(f, len) || f[len + 5] != ETX)
             answer(m, NAK, NULL, 0);
         else if (f[1] == 'V' && len == 0)
             answer(m, ACK, ver, 2);
