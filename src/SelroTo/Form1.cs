@@ -26,7 +26,6 @@ namespace SelroTo {
                 // The configuration's F/W version selects the catalog set, and so the module list.
                 Module1.conf_set = Module1.all_conf_data.nw_ver;
                 NewDataSet.fill();
-                pw_show();
                 nw_show();
                 slot_show();
                 all_show();
