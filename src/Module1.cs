@@ -12,7 +12,7 @@ internal partial class Module1 {
     internal static nw_uni_tag nw_conf_buf;
     internal static nw_uni_tag nw_uni_conf_buf;
     internal static pw_conf_tag pw_conf_buf;
-    internal static _LARGE_INTEGER u_clk_freq_;
+    internal static _LARGE_INTEGER u_clk_freq;
     internal static byte tb_num;
 
     internal static cmd_data_tag cmd_data;
@@ -262,7 +262,7 @@ internal partial class Module1 {
 
     internal static void u_init() {
         if (u_clk_enabled != 0) {
-            ccv();
+            u_clk_init();
         }
     }
 

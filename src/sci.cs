@@ -79,18 +79,18 @@ internal partial class Module1 {
         return CMD_OK;
     }
 
-    internal static unsafe void ccv() {
-        fixed (_LARGE_INTEGER* f = &u_clk_freq_, s = &u_clk_start) {
+    internal static unsafe void u_clk_init() {
+        fixed (_LARGE_INTEGER* f = &u_clk_freq, s = &u_clk_start) {
             QueryPerformanceFrequency(f);
             QueryPerformanceCounter(s);
         }
     }
 
-    /// <summary>Milliseconds since ccv.</summary>
+    /// <summary>Milliseconds since u_clk_init.</summary>
     internal static unsafe long u_clk() {
         _LARGE_INTEGER now;
         QueryPerformanceCounter(&now);
-        return (now.QuadPart - u_clk_start.QuadPart) * 1000 / u_clk_freq_.QuadPart;
+        return (now.QuadPart - u_clk_start.QuadPart) * 1000 / u_clk_freq.QuadPart;
     }
 
     /// <summary>Reads up to n bytes into p until u_clk passes limit; returns the count read.</summary>
