@@ -237,10 +237,10 @@ internal partial class Module1 {
         return 0;
     }
 
-    internal static int cclink_export(string args, byte unit_num, string unitname) {
+    internal static int cclink_export(string path, byte unit_num, string unitname) {
         // The unit number is always two digits. Example: 7 becomes "07".
         string unit = unit_num.ToString("D2");
-        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Create)) {
+        using (System.IO.FileStream fs = System.IO.File.Open(path, System.IO.FileMode.Create)) {
             return cclink_export_ncl1(fs, unit, unitname);
         }
     }
@@ -1145,14 +1145,14 @@ internal partial class Module1 {
         xml_Item(fs, false, "", "");
     }
 
-    internal static int xml_export(string args, byte unit_num, string unitname) {
+    internal static int xml_export(string path, byte unit_num, string unitname) {
         // The indent depth is static and carries over between calls, so it is reset before each
         // export starts.
         tb_num = 0;
         string unit = "Unit" + unit_num.ToString("D2");
         // FileMode.Create makes the file if it is new and truncates an existing one, so nothing
         // of an older, longer export is left behind.
-        using (System.IO.FileStream fs = System.IO.File.Open(args, System.IO.FileMode.Create)) {
+        using (System.IO.FileStream fs = System.IO.File.Open(path, System.IO.FileMode.Create)) {
             return xml_export_pd1_nmt1(fs, unit, unitname);
         }
     }
