@@ -789,7 +789,7 @@ internal partial class Module1 {
         AddTab(fs, tb_num);
         xml_Property(fs, true, "Description");
         // Slots above 14 have no I/O slot label in their description.
-        if (slot > 14) {
+        if (slot > SLOT_NUM) {
             AddText(fs, ip + " " + description);
         } else {
             AddText(fs, ip + " I/O " + slot.ToString("D2") + " " + description);
@@ -858,7 +858,7 @@ internal partial class Module1 {
         xml_Property(fs, false, "");
         AddTab(fs, tb_num);
         xml_Property(fs, true, "Description");
-        if (slot > 14) {
+        if (slot > SLOT_NUM) {
             AddText(fs, ip + " " + description);
         } else {
             AddText(fs, ip + " I/O " + slot.ToString("D2") + " " + description);
