@@ -1065,7 +1065,7 @@ internal partial class Module1 {
         xml_Property(fs, true, "Command");
         // Command is the inverse of io, so outputs (io 0) are writable, provided io is only ever 0
         // or 1.
-        AddText(fs, ((byte)(io ^ 1)).ToString("D"));
+        AddText(fs, (io ^ 1).ToString("D"));
         xml_Property(fs, false, "");
         AddTab(fs, tb_num);
         xml_Property(fs, true, "Eqt_NetworkName");
